@@ -69,10 +69,8 @@ namespace _module {
       StateSpace initialState;
       initialState = __default.rho(arr);
       StateSpace finalState;
-      StateSpace sorted;
       // With 9 4 6 3 8 the array becomes 3 4 6 8 9 and the step count becomes 5.
-      __default.SortTransitions(initialState, out sorted);
-      finalState = sorted;
+      __default.SortTransitions(initialState, out finalState);
       BigInteger[] res;
       res = __default.pi(finalState);
       System.Console.Write(Dafny.Sequence<char>.FromString("Final Array"));
