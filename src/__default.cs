@@ -42,11 +42,9 @@ namespace _module {
         // plus the array length.
         steps = (steps) + (new BigInteger(1));
       }
-      StateSpace stateOut;
       // The result wraps the same array, sorted in place, so the initial state sees the sorted
       // contents too.
-      stateOut = new StateSpace(new StateSpace_StateSpace((initialState).dtor_arr, steps));
-      finalState = stateOut;
+      finalState = new StateSpace(new StateSpace_StateSpace((initialState).dtor_arr, steps));
     }
     public static void Main()
     {
